@@ -439,7 +439,7 @@ namespace DataContainers
             // result is false.
             if (DataVector != null)
             {
-                ((IParamObjectList)DataVector).GetParamManager(ref paramManager);
+                ((IParamObjectList)DataVector).GetParamManager(out paramManager);
                 if (paramManager != null)
                 {
                     // The status object is found by this exact name, and the as-cast gives null
