@@ -6,7 +6,8 @@ namespace DataVectorInterfaces
     public enum DimensionTypes
     {
         DIM_UNDEFINED = 0,
-        DIM_Y_AXIS = 1
+        DIM_Y_AXIS = 1,
+        DIM_X_AXIS = 2
     }
 
     /// <summary>

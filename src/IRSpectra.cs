@@ -24,8 +24,8 @@ namespace DataContainers
             NumberOfAxes = 2;
             IVectorAxis vecAxis;
             GetAxisByIndex(0, out vecAxis);
-            // Only axis 1 is marked as Y; axis 0 is left undefined.
-            vecAxis.DimensionType = DimensionTypes.DIM_UNDEFINED;
+            // Axis 0 is the X axis, axis 1 the Y axis.
+            vecAxis.DimensionType = DimensionTypes.DIM_X_AXIS;
             GetAxisByIndex(1, out vecAxis);
             vecAxis.DimensionType = DimensionTypes.DIM_Y_AXIS;
         }

@@ -126,8 +126,6 @@ namespace DataContainers.Tests
 
             Assert.Equal(new[] { 1.0, 2.0 }, axis.Values);
             Assert.Equal(15798f, ((BenchLaserInfo)manager.GetParamObjectByName("DataContainers.BenchLaserInfo")).LaserFrequency);
-            clone.GetAxisByIndex(0, out cloneAxis);
-            Assert.Equal(DimensionTypes.DIM_UNDEFINED, cloneAxis.DimensionType);
         }
     }
 }

@@ -198,6 +198,8 @@ namespace DataContainers.Tests
             clone.GetAxisByIndex(1, out cloneAxis);
             Assert.Equal(DimensionTypes.DIM_Y_AXIS, cloneAxis.DimensionType);
             Assert.Equal(axis.Values, cloneAxis.Values);
+            clone.GetAxisByIndex(0, out cloneAxis);
+            Assert.Equal(DimensionTypes.DIM_X_AXIS, cloneAxis.DimensionType);
             IParamObjectManager cloneManager;
             clone.GetParamManager(out cloneManager);
             SpectralInfo info = Assert.IsType<SpectralInfo>(cloneManager.GetParamObjectByName("DataContainers.SpectralInfo"));
