@@ -452,69 +452,69 @@ namespace DataContainers
                         Dictionary<String, double> CalibPeaks = (Dictionary<String, double>)poUVCollectStatus.GetByName("MeasuredCalibrationPeaks");
                         if (CalibPeaks != null)
                         {
-                            double dSpeaks = new double();
+                            double d484S = new double();
                             // using nominal if no measured peak, 
                             // as UVCollect does not fill in measured value on a warning
-                            if (!CalibPeaks.TryGetValue("484", out dSpeaks))
+                            if (!CalibPeaks.TryGetValue("484", out d484S))
                             {
-                                dSpeaks = 484.43;
+                                d484S = 484.43;
                             }
-                            else if (dSpeaks <= 0)
+                            else if (d484S <= 0)
                             {
-                                dSpeaks = 484.43;
+                                d484S = 484.43;
                             }
                             // Shift is the nominal value minus the measured value. For example, a
                             // measurement of 484.40 gives 0.03.
-                            dSpeaks = 484.43 - dSpeaks;
-                            double dSpeaks0 = new double();
-                            if (!CalibPeaks.TryGetValue("529", out dSpeaks0))
+                            d484S = 484.43 - d484S;
+                            double d529S = new double();
+                            if (!CalibPeaks.TryGetValue("529", out d529S))
                             {
-                                dSpeaks0 = 529.2;
+                                d529S = 529.2;
                             }
-                            else if (dSpeaks0 <= 0)
+                            else if (d529S <= 0)
                             {
-                                dSpeaks0 = 529.2;
+                                d529S = 529.2;
                             }
                             // The same nominal-minus-measured rule applies for each remaining
                             // peak.
-                            dSpeaks0 = 529.2 - dSpeaks0;
+                            d529S = 529.2 - d529S;
 
                             //261.05 -I'm using 260.7 a nominal if no measured peak, 
                             // as UVCollect does not fill in measured value on a warning
-                            double dSpeaks1 = new double();
-                            if (!CalibPeaks.TryGetValue("261", out dSpeaks1))
+                            double d261S = new double();
+                            if (!CalibPeaks.TryGetValue("261", out d261S))
                             {
-                                dSpeaks1 = 260.7;
+                                d261S = 260.7;
                             }
-                            else if (dSpeaks1 <= 0)
+                            else if (d261S <= 0)
                             {
-                                dSpeaks1 = 260.7;
+                                d261S = 260.7;
                             }
-                            dSpeaks1 = 260.7 - dSpeaks1;
-                            double dSpeaks2 = new double();
-                            if (!CalibPeaks.TryGetValue("362", out dSpeaks2))
+                            d261S = 260.7 - d261S;
+                            double d362S = new double();
+                            if (!CalibPeaks.TryGetValue("362", out d362S))
                             {
-                                dSpeaks2 = 362.41;
+                                d362S = 362.41;
                             }
-                            else if (dSpeaks2 <= 0)
+                            else if (d362S <= 0)
                             {
-                                dSpeaks2 = 362.41;
+                                d362S = 362.41;
                             }
-                            dSpeaks2 = 362.41 - dSpeaks2;
-                            double dSpeaks3 = new double();
-                            if (!CalibPeaks.TryGetValue("823", out dSpeaks3))
+                            d362S = 362.41 - d362S;
+                            double d823S = new double();
+                            if (!CalibPeaks.TryGetValue("823", out d823S))
                             {
-                                dSpeaks3 = 823.2;
+                                d823S = 823.2;
                             }
-                            else if (dSpeaks3 <= 0)
+                            else if (d823S <= 0)
                             {
-                                dSpeaks3 = 823.2;
+                                d823S = 823.2;
                             }
-                            dSpeaks3 = 823.2 - dSpeaks3;
+                            d823S = 823.2 - d823S;
                             // This is the 261 shift minus the mean of the 261, 362 and 823 shifts;
                             // the 484 and 529 shifts are not included. For example, 0.30, 0.10 and
                             // 0.20 give 0.30 - 0.20 = 0.10000.
-                            double dAve = (dSpeaks1 - (dSpeaks1 + dSpeaks2 + dSpeaks3) / 3);
+                            double dAve = (d261S - (d261S + d362S + d823S) / 3);
 
                             // F5 is formatted with the current culture, so the decimal separator
                             // follows the machine settings, unlike the invariant formatting used
@@ -524,17 +524,17 @@ namespace DataContainers
 
                             // The lines are written in a fixed order: Shift, 261S, 362S, 484S,
                             // 529S, 823S. Each one ends with a tab.
-                            String qs261S = "//WLCalib: 261S \t" + dSpeaks1.ToString("F5") + "\t";
+                            String qs261S = "//WLCalib: 261S \t" + d261S.ToString("F5") + "\t";
                             Info.Add(qs261S);
-                            String qs362S = "//WLCalib: 362S \t" + dSpeaks2.ToString("F5") + "\t";
+                            String qs362S = "//WLCalib: 362S \t" + d362S.ToString("F5") + "\t";
                             Info.Add(qs362S);
 
-                            String qs484S = "//WLCalib: 484S \t" + dSpeaks.ToString("F5") + "\t";
+                            String qs484S = "//WLCalib: 484S \t" + d484S.ToString("F5") + "\t";
                             Info.Add(qs484S);
-                            String qs529S = "//WLCalib: 529S \t" + dSpeaks0.ToString("F5") + "\t";
+                            String qs529S = "//WLCalib: 529S \t" + d529S.ToString("F5") + "\t";
                             Info.Add(qs529S);
 
-                            String qs823S = "//WLCalib: 823S \t" + dSpeaks3.ToString("F5") + "\t";
+                            String qs823S = "//WLCalib: 823S \t" + d823S.ToString("F5") + "\t";
                             Info.Add(qs823S);
                         }
                     }
