@@ -77,10 +77,10 @@ namespace DataContainers
         /// The four counters start at zero and are only changed through their property setters
         /// below.
         /// </summary>
-        private UInt32 m_ProductID = new UInt32();
-        private UInt32 m_ClassID = new UInt32();
-        private UInt32 m_ActiveDuration = new UInt32();
-        private UInt32 m_InstrumentDuration = new UInt32();
+        private UInt32 m_ProductID;
+        private UInt32 m_ClassID;
+        private UInt32 m_ActiveDuration;
+        private UInt32 m_InstrumentDuration;
 
         /// <summary>
         /// Both lists start empty rather than null, so Count and indexing work on a new collection
@@ -452,7 +452,7 @@ namespace DataContainers
                         Dictionary<String, double> CalibPeaks = (Dictionary<String, double>)poUVCollectStatus.GetByName("MeasuredCalibrationPeaks");
                         if (CalibPeaks != null)
                         {
-                            double d484S = new double();
+                            double d484S;
                             // using nominal if no measured peak, 
                             // as UVCollect does not fill in measured value on a warning
                             if (!CalibPeaks.TryGetValue("484", out d484S))
@@ -466,7 +466,7 @@ namespace DataContainers
                             // Shift is the nominal value minus the measured value. For example, a
                             // measurement of 484.40 gives 0.03.
                             d484S = 484.43 - d484S;
-                            double d529S = new double();
+                            double d529S;
                             if (!CalibPeaks.TryGetValue("529", out d529S))
                             {
                                 d529S = 529.2;
@@ -481,7 +481,7 @@ namespace DataContainers
 
                             //261.05 -I'm using 260.7 a nominal if no measured peak, 
                             // as UVCollect does not fill in measured value on a warning
-                            double d261S = new double();
+                            double d261S;
                             if (!CalibPeaks.TryGetValue("261", out d261S))
                             {
                                 d261S = 260.7;
@@ -491,7 +491,7 @@ namespace DataContainers
                                 d261S = 260.7;
                             }
                             d261S = 260.7 - d261S;
-                            double d362S = new double();
+                            double d362S;
                             if (!CalibPeaks.TryGetValue("362", out d362S))
                             {
                                 d362S = 362.41;
@@ -501,7 +501,7 @@ namespace DataContainers
                                 d362S = 362.41;
                             }
                             d362S = 362.41 - d362S;
-                            double d823S = new double();
+                            double d823S;
                             if (!CalibPeaks.TryGetValue("823", out d823S))
                             {
                                 d823S = 823.2;
@@ -542,9 +542,8 @@ namespace DataContainers
             } // IDataVector != null
 
             // Section details
-            string s = "//QSpecEnd: ";
             // The end marker is always appended, even when there is no calibration data.
-            Info.Add(s);
+            Info.Add("//QSpecEnd: ");
             // A count above 1 means at least one calibration line came before the end marker.
             if (Info.Count > 1)
             {
