@@ -41,7 +41,7 @@ namespace DataContainers
             // Success reflects only the CopyTo result.
             bool Success = false;
             // Create clone 
-            Obj = (IDataVector) new IRSpectra();
+            Obj = new IRSpectra();
             if(Obj != null)
             {
                 Success = CopyTo(Obj);
@@ -71,7 +71,7 @@ namespace DataContainers
             // Exposes the base's parameter manager as an IList through a direct cast, which throws
             // if the manager does not implement IList.
             get { IParamObjectManager ParamManager;
-                ((IParamObjectList) this).GetParamManager(out ParamManager);
+                GetParamManager(out ParamManager);
                 return (System.Collections.IList) ParamManager;
             }
         }
