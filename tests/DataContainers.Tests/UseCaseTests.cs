@@ -13,9 +13,9 @@ using Xunit;
 namespace DataContainers.Tests
 {
     /// <summary>
-    /// One test for each job in JOBS.md.
+    /// One test for each use of the library.
     /// </summary>
-    public class JobTests
+    public class UseCaseTests
     {
         [Fact]
         public void ParametersAreReadByPropertyAndByName()
