@@ -367,22 +367,22 @@ namespace DataContainers
                                 Lanswer.UntransPassFailStr = "";
                             }
                         }
-                        else if (this.QuantResultsList[QSectionIndx].AlarmLimitsLow[ResultIndx] != Convert.ToSingle(Double.NaN) && this.QuantResultsList[QSectionIndx].Values[ResultIndx] < this.QuantResultsList[QSectionIndx].AlarmLimitsLow[ResultIndx])
+                        else if (this.QuantResultsList[QSectionIndx].AlarmLimitsLow[ResultIndx] != Single.NaN && this.QuantResultsList[QSectionIndx].Values[ResultIndx] < this.QuantResultsList[QSectionIndx].AlarmLimitsLow[ResultIndx])
                         {
                             Lanswer.PassFailStr = "Fail";
                             Lanswer.UntransPassFailStr = "Fail";
                         }
-                        else if (this.QuantResultsList[QSectionIndx].AlarmLimitsHigh[ResultIndx] != Convert.ToSingle(Double.NaN) && this.QuantResultsList[QSectionIndx].Values[ResultIndx] > this.QuantResultsList[QSectionIndx].AlarmLimitsHigh[ResultIndx])
+                        else if (this.QuantResultsList[QSectionIndx].AlarmLimitsHigh[ResultIndx] != Single.NaN && this.QuantResultsList[QSectionIndx].Values[ResultIndx] > this.QuantResultsList[QSectionIndx].AlarmLimitsHigh[ResultIndx])
                         {
                             Lanswer.PassFailStr = "Fail";
                             Lanswer.UntransPassFailStr = "Fail";
                         }
-                        else if (this.QuantResultsList[QSectionIndx].WarningLimitsLow[ResultIndx] != Convert.ToSingle(Double.NaN) && this.QuantResultsList[QSectionIndx].Values[ResultIndx] < this.QuantResultsList[QSectionIndx].WarningLimitsLow[ResultIndx])
+                        else if (this.QuantResultsList[QSectionIndx].WarningLimitsLow[ResultIndx] != Single.NaN && this.QuantResultsList[QSectionIndx].Values[ResultIndx] < this.QuantResultsList[QSectionIndx].WarningLimitsLow[ResultIndx])
                         {
                             Lanswer.PassFailStr = "Warning";
                             Lanswer.UntransPassFailStr = "Warning";
                         }
-                        else if (this.QuantResultsList[QSectionIndx].WarningLimitsHigh[ResultIndx] != Convert.ToSingle(Double.NaN) && this.QuantResultsList[QSectionIndx].Values[ResultIndx] > this.QuantResultsList[QSectionIndx].WarningLimitsHigh[ResultIndx])
+                        else if (this.QuantResultsList[QSectionIndx].WarningLimitsHigh[ResultIndx] != Single.NaN && this.QuantResultsList[QSectionIndx].Values[ResultIndx] > this.QuantResultsList[QSectionIndx].WarningLimitsHigh[ResultIndx])
                         {
                             Lanswer.PassFailStr = "Warning";
                             Lanswer.UntransPassFailStr = "Warning";
